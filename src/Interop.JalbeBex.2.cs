@@ -5,6 +5,8 @@ namespace JalbeBex
     [ClassInterface(ClassInterfaceType.None), ComConversionLoss, Guid("3803F307-475D-4398-8969-ECB0AD9480B9"), ComImport]
     public class clsFanGraphClass : _clsFanGraph, clsFanGraph
     {
+        [DispId(0x4003001C)]
+        public virtual extern object mHikGraph { [return: MarshalAs(UnmanagedType.IDispatch)] get; [param: In, MarshalAs(UnmanagedType.IDispatch)] set; }
         [DispId(0x68030041)]
         public virtual extern void set_LabelArea1([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x68030041)]
@@ -32,6 +34,24 @@ namespace JalbeBex
         public virtual extern void set_EffectivePressure([In, Out] ref float p0);
         [DispId(0x6803003C)]
         public virtual extern float get_EffectivePressure();
+        [DispId(0x6803003B)]
+        public virtual extern prjBusiness.clsFanGraphEngine FanGraphEngine { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x6803003A)]
+        public virtual extern void set_ConnectionString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+        [DispId(0x68030039)]
+        public virtual extern void set_Top([In, Out] ref float p0);
+        [DispId(0x68030038)]
+        public virtual extern void set_Bottom([In, Out] ref float p0);
+        [DispId(0x68030037)]
+        public virtual extern void set_Left([In, Out] ref float p0);
+        [DispId(0x68030036)]
+        public virtual extern void set_Right([In, Out] ref float p0);
+        [DispId(0x68030035)]
+        public virtual extern void set_FontName([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+        [DispId(0x68030034)]
+        public virtual extern void set_FontSize([In, Out] ref float p0);
+        [DispId(0x68030033)]
+        public virtual extern clsGraphWorkingPoint WorkingPoint { [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(0x68030032)]
         public virtual extern void set_FileName([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x68030032)]
@@ -42,6 +62,22 @@ namespace JalbeBex
         [DispId(0x68030031)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_FanName();
+        [DispId(0x68030030)]
+        public virtual extern string FanDescription { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x6803002F)]
+        public virtual extern int FanMaxPressure { get; }
+        [DispId(0x6803002E)]
+        public virtual extern short FanBlades { get; }
+        [DispId(0x6803002D)]
+        public virtual extern bool FanForwardCurved { get; }
+        [DispId(0x6803002C)]
+        public virtual extern bool FanDoubleSide { get; }
+        [DispId(0x6803002B)]
+        public virtual extern int FanDiameter { get; }
+        [DispId(0x6803002A)]
+        public virtual extern short FanHeight { get; }
+        [DispId(0x68030029)]
+        public virtual extern short FanWidth { get; }
         [DispId(0x60030043)]
         public virtual extern void InitFanGraphEngine();
         [DispId(0x60030044)]
@@ -57,6 +93,52 @@ namespace JalbeBex
         public virtual extern void AxisVelocityLabel([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Value);
         [DispId(0x60030058)]
         public virtual extern void Terminate();
+        [DispId(0x68030028)]
+        public virtual extern void set_MaxVolumeScale([In, Out] ref float p0);
+        [DispId(0x68030027)]
+        public virtual extern void set_DeltaVolume([In, Out] ref float p0);
+        [DispId(0x68030026)]
+        public virtual extern void set_SecondaryVolumeAxis([In, Out] ref float p0);
+        [DispId(0x68030025)]
+        public virtual extern void set_MaxPressureScale([In, Out] ref float p0);
+        [DispId(0x68030024)]
+        public virtual extern void set_DeltaPressure([In, Out] ref float p0);
+        [DispId(0x68030023)]
+        public virtual extern void set_SecondaryPressureAxis([In, Out] ref float p0);
+        [DispId(0x68030022)]
+        public virtual extern int MaxFanRPM { get; }
+        [DispId(0x68030021)]
+        public virtual extern double Inertia { get; }
+        [DispId(0x68030020)]
+        public virtual extern double MaxShaftPower { get; }
+        [DispId(0x6803001F)]
+        public virtual extern void set_MaxRPMValue([In, Out] ref int p0);
+        [DispId(0x6803001E)]
+        public virtual extern int MinFanRPM { get; }
+        [DispId(0x6803001D)]
+        public virtual extern void set_MinRPMValue([In, Out] ref int p0);
+        [DispId(0x6803001C)]
+        public virtual extern void set_RPMStep([In, Out] ref int p0);
+        [DispId(0x6803001B)]
+        public virtual extern void set_TotalPressure([In, Out] ref bool p0);
+        [DispId(0x6803001A)]
+        public virtual extern void set_ShowEfficiencyCurves([In, Out] ref bool p0);
+        [DispId(0x68030019)]
+        public virtual extern void set_ShowEfficiencyValues([In, Out] ref bool p0);
+        [DispId(0x68030018)]
+        public virtual extern void set_Volumex1000([In, Out] ref bool p0);
+        [DispId(0x68030017)]
+        public virtual extern bool UseStaticPressureOnly { get; }
+        [DispId(0x68030016)]
+        public virtual extern bool AvailableWithDuct { get; }
+        [DispId(0x68030015)]
+        public virtual extern void set_ShowClassCurves([In, Out] ref bool p0);
+        [DispId(0x68030014)]
+        public virtual extern void set_ShowInletSoundPowerCurves([In, Out] ref bool p0);
+        [DispId(0x68030013)]
+        public virtual extern void set_ShowOutletSoundPowerCurves([In, Out] ref bool p0);
+        [DispId(0x68030012)]
+        public virtual extern void set_ShowPowerCurves([In, Out] ref bool p0);
         [DispId(0x6003005D)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ZoomOut();
@@ -117,9 +199,33 @@ namespace JalbeBex
         [DispId(0x60030064)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string StandardAllowedUnit();
+        [DispId(0x68030009)]
+        public virtual extern clsGraphCurve VolumePressureCurve { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030008)]
+        public virtual extern clsGraphCurve EfficiencyCurve { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030007)]
+        public virtual extern clsGraphCurve InletSoundPowerCurve { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030006)]
+        public virtual extern clsGraphCurve OutletSoundPowerCurve { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030005)]
+        public virtual extern clsGraphCurve PowerCurve { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030004)]
+        public virtual extern clsGraphCurve Class1Curve { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030003)]
+        public virtual extern clsGraphCurve Class2Curve { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030002)]
+        public virtual extern clsGraphCurve Class3Curve { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030001)]
+        public virtual extern prjHikGraphics.clsPrinterLayout Printerlayout { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030000)]
+        public virtual extern prjBusiness.clsLegendParams Legend { [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(0x60030065)]
         public virtual extern void CreateWorkingFanLegend();
         [DispId(0x60030066)]
         public virtual extern void CreateCatalogueFanLegend();
+        [DispId(0x68030068)]
+        public virtual extern void set_ShowInletSoundPowerCurves5([In, Out] ref bool p0);
+        [DispId(0x68030067)]
+        public virtual extern clsGraphCurve InletSoundPowerCurve5 { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }
