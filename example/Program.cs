@@ -20,10 +20,10 @@ JalbeBex.fanGraphOCX control = new JalbeBexServer.fanGraphOCX();
 string catalogue = args[0], fanName = args[1];
 graph.set_ConnectionString(ref catalogue);
 graph.set_FanName(ref fanName);
-graph.InitFanGraphEngine();
-graph.Init();
 try
 {
+    graph.InitFanGraphEngine();
+    graph.Init();
     graph.LoadFanInformation();
 }
 catch (COMException error)

@@ -33,7 +33,7 @@ namespace JalbeBex.Tests
         }
 
         [Fact]
-        public void LoadFanInformationReadsTheFanAndNamesAFanTheCatalogueLacks()
+        public void LoadFanInformationReadsTheFanAndErrorsNameAMissingFanOrCatalogue()
         {
             CultureInfo culture = CultureInfo.CurrentCulture;
             CultureInfo.CurrentCulture = new CultureInfo("de-DE");
@@ -49,6 +49,10 @@ namespace JalbeBex.Tests
                 graph.set_FanName(ref missing);
                 COMException error = Assert.Throws<COMException>(() => graph.LoadFanInformation());
                 Assert.Contains("HRF 600", error.Message);
+
+                string absent = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+                graph.set_ConnectionString(ref absent);
+                Assert.Contains(absent, Assert.Throws<COMException>(() => graph.InitFanGraphEngine()).Message);
             }
             finally
             {

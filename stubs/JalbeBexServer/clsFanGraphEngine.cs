@@ -13,9 +13,17 @@ namespace JalbeBexServer
     {
         private readonly string[] catalogue;
 
+        // A database that can't be opened is an error that names it, as the server raises it.
         public clsFanGraphEngine(string connectionString)
         {
-            catalogue = File.ReadAllLines(connectionString);
+            try
+            {
+                catalogue = File.ReadAllLines(connectionString);
+            }
+            catch (IOException error)
+            {
+                throw new COMException("The fan database '" + connectionString + "' can't be opened: " + error.Message);
+            }
         }
 
         // The fields of the fan's line; a fan that the catalogue lacks is an error that names it.
