@@ -4,7 +4,7 @@ namespace JalbeBex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10), Guid("269BC1A5-7440-4553-B9C5-0CFED0D78CA3"), ComConversionLoss]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("269BC1A5-7440-4553-B9C5-0CFED0D78CA3"), ComConversionLoss]
     public interface clsFanGraph___v1
     {
         [DispId(0x4003001C)]

@@ -4,7 +4,7 @@ namespace JalbeBex {
     
     
     [ComConversionLossAttribute()]
-    [TypeLibTypeAttribute(((short)(16)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [GuidAttribute("AC738AC4-636D-4571-8F53-B11331D31526")]
     [ComImport()]
     public interface clsFanGraph___v2 {

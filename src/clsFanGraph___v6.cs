@@ -3,7 +3,7 @@
 namespace JalbeBex
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.GuidAttribute("B5B6F63D-4DEC-4772-93D9-05A5BCE2BFFA")]
     [global::System.Runtime.InteropServices.ComConversionLossAttribute()]
     public interface clsFanGraph___v6

@@ -1,7 +1,7 @@
 namespace JalbeBex {
 
     [System.Runtime.InteropServices.ComConversionLoss()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.Guid("98D2A969-5C26-4CDF-A502-6B29F393F0FD")]
     [System.Runtime.InteropServices.ComImport()]
     public interface clsFanGraph___v8 {

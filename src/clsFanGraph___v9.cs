@@ -5,7 +5,7 @@ namespace JalbeBex
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5EBEBFBA-8116-40AB-8BB0-15A9556D2B1F")]
     public interface clsFanGraph___v9

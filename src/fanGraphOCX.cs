@@ -74,7 +74,7 @@ namespace JalbeBex
     }
 
     // The event interface of the control's source interface __fanGraphOCX; no file names an event.
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface __fanGraphOCX_Event
     {

@@ -4,7 +4,7 @@ namespace JalbeBex
     [global::System.Runtime.InteropServices.GuidAttribute("56B252E5-FDED-46D9-85F0-40800EED26C8")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("JalbeBex.__fanGraphOCX\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)32)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public class fanGraphOCXClass : _fanGraphOCX, fanGraphOCX, __fanGraphOCX_Event
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)]
