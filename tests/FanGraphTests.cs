@@ -53,6 +53,9 @@ namespace JalbeBex.Tests
                 string absent = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
                 graph.set_ConnectionString(ref absent);
                 Assert.Contains(absent, Assert.Throws<COMException>(() => graph.InitFanGraphEngine()).Message);
+                string folder = Path.GetTempPath();
+                graph.set_ConnectionString(ref folder);
+                Assert.Contains(folder, Assert.Throws<COMException>(() => graph.InitFanGraphEngine()).Message);
             }
             finally
             {

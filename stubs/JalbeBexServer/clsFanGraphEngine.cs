@@ -20,7 +20,7 @@ namespace JalbeBexServer
             {
                 catalogue = File.ReadAllLines(connectionString);
             }
-            catch (IOException error)
+            catch (Exception error) when (error is IOException || error is UnauthorizedAccessException)
             {
                 throw new COMException("The fan database '" + connectionString + "' can't be opened: " + error.Message);
             }
